@@ -1,0 +1,69 @@
+using System.Configuration;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+using WebApplication_fly_ui.Models;
+
+
+using System.Data;
+using System.Data.SqlClient;        // to conenct to the database
+using System.Web.Helpers;
+using Dapper;
+using project_hq_api.code.commonClass;
+
+namespace WebApplication_fly_ui.Controllers
+{
+    /// <summary>
+    /// Serves the public home page and takes contact-form posts. It needs no login.
+    /// </summary>
+    public class WebsiteController : Controller
+    {
+        // GET: Website
+        string connectionString;
+        WebApplication_fly_ui.code.dbContext db;
+        public WebsiteController()
+        {
+            // Reading .ConnectionString throws NullReferenceException when "ConnStr" is absent
+            // from config, so the controller cannot be built without that entry.
+            connectionString = ConfigurationManager.ConnectionStrings["ConnStr"].ConnectionString;
+
+            db = new WebApplication_fly_ui.code.dbContext();
+        }
+        public ActionResult Index()
+        {
+            return View();
+        }
+        /// <summary>
+        /// Replies by writing to the response instead of returning an ActionResult; the page script
+        /// reads that body as the result.
+        /// </summary>
+        public void FncAddContactUs(contactModel model)
+        {
+
+            using (SqlConnection conn = new SqlConnection(connectionString))
+            {
+
+                const string procName = "spContact";
+                var pars = new DynamicParameters();
+                // The output parameter is declared but not read. The message shown comes from the
+                // single row the procedure selects.
+                pars.Add("@resultMessage", dbType: DbType.String, direction: ParameterDirection.Output);
+                pars.Add("@Name", model.Name, dbType: DbType.String, direction: ParameterDirection.Input);
+                pars.Add("@Email", model.Email, dbType: DbType.String, direction: ParameterDirection.Input);
+                pars.Add("@Phone", model.Phone, dbType: DbType.String, direction: ParameterDirection.Input);
+                pars.Add("@Message", model.Message, dbType: DbType.String, direction: ParameterDirection.Input);
+
+
+                // SingleOrDefault gives null when the procedure returns no row and throws when it
+                // returns more than one. Dapper opens and closes the connection itself; the
+                // timeout is 300 seconds.
+                CommonFunction.ResultMessage.Message = conn.Query<string>(procName, pars, null, true, 300, CommandType.StoredProcedure).SingleOrDefault();
+                CommonFunction.ResultMessage.Success = true;
+
+            }
+            // Runs after the connection is disposed, so the reply is built only from the values
+            // set above.
+            Response.Write(CommonFunction.Fncresult());
+        }
+    }
+}
