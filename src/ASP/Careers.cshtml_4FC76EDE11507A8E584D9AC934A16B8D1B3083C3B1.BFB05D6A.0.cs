@@ -22,12 +22,10 @@ namespace ASP {
     #line hidden
     
     #line 2 "..\..\Views\Website\Careers.cshtml"
-    using System.Web.Optimization;
     
     #line default
     #line hidden
     using WebMatrix.Data;
-    using WebMatrix.WebData;
     
     /// <summary>
     /// Razor view class for the careers page; the model is dynamic and the page never reads it, so
@@ -96,7 +94,7 @@ WriteLiteral(" class=\"page-next d-inline-block bg-white shadow p-2 pl-4 pr-4 ro
 
 WriteLiteral(">\r\n                                <li><a");
 
-WriteLiteral(" href=\"index-2.html\"");
+WriteLiteral(" href=\"/\"");
 
 WriteLiteral(" class=\"text-uppercase font-weight-bold text-dark\"");
 

@@ -8,7 +8,6 @@ namespace ASP
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.WebPages;
@@ -55,9 +54,9 @@ namespace ASP
 
             // The whole page is emitted as one verbatim string, so each doubled quote here becomes
             // a single quote in the HTML. Any text change must keep that doubling, or the string
-            // ends early and the class fails to build. The breadcrumb's index-2.html and the
-            // background image path are written out as given. They are not passed through
-            // Url.Content or routing, so they resolve against whatever URL serves this page.
+            // ends early and the class fails to build. The breadcrumb's Home link and the
+            // background image path are root paths written out as given, not passed through
+            // Url.Content or routing.
             WriteLiteral(@"
 
 
@@ -71,7 +70,7 @@ namespace ASP
                         <div class=""page-next-level"">
                             <h4 class=""title text-white""> FAQ </h4>
                             <ul class=""page-next d-inline-block bg-white shadow p-2 pl-4 pr-4 rounded mb-0"">
-                                <li><a href=""index-2.html"" class=""text-uppercase font-weight-bold text-dark"">Home</a></li>
+                                <li><a href=""/"" class=""text-uppercase font-weight-bold text-dark"">Home</a></li>
                                 <li>
                                     <span class=""text-uppercase text-primary font-weight-bold"">FAQ</span>
                                 </li>

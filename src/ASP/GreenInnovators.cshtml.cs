@@ -70,9 +70,8 @@ WriteLiteral(" class=\"page-next d-inline-block bg-white shadow p-2 pl-4 pr-4 ro
 
 WriteLiteral(">\r\n                                <li><a");
 
-// The Home link points at a relative static file, resolved against the current URL rather than
-// through MVC routing.
-WriteLiteral(" href=\"index-2.html\"");
+// The Home link goes to the site root, the home page.
+WriteLiteral(" href=\"/\"");
 
 WriteLiteral(" class=\"text-uppercase font-weight-bold text-dark\"");
 

@@ -68,7 +68,7 @@ WriteLiteral(" class=\"page-next d-inline-block bg-white shadow p-2 pl-4 pr-4 ro
 
 WriteLiteral(">\r\n                                <li><a");
 
-WriteLiteral(" href=\"index-2.html\"");
+WriteLiteral(" href=\"/\"");
 
 WriteLiteral(" class=\"text-uppercase font-weight-bold text-dark\"");
 

@@ -14,7 +14,6 @@ namespace ASP
     using System.Web.Routing;
     
     #line 1 "..\..\Views\Website\Products.cshtml"
-    using Jalnotec_Auto_Mvc.Areas.Admin.Models.Business_Logic;
     
     #line default
     #line hidden
@@ -124,9 +123,8 @@ WriteLiteral(" class=\"page-next d-inline-block bg-white shadow p-2 pl-4 pr-4 ro
 
 WriteLiteral(">\r\n                                <li><a");
 
-// This is a relative URL, not an MVC route, so the browser resolves it against the current page
-// address. On "/Website/Products" it becomes "/Website/index-2.html".
-WriteLiteral(" href=\"index-2.html\"");
+// The Home link goes to the site root, the home page.
+WriteLiteral(" href=\"/\"");
 
 WriteLiteral(" class=\"text-uppercase font-weight-bold text-dark\"");
 

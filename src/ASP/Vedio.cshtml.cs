@@ -69,9 +69,8 @@ WriteLiteral(" class=\"page-next d-inline-block bg-white shadow p-2 pl-4 pr-4 ro
 
 WriteLiteral(">\r\n                                <li><a");
 
-// This is the same relative Home link used on the Green Innovators page, resolved against the
-// current URL.
-WriteLiteral(" href=\"index-2.html\"");
+// The same Home link as on the Green Innovators page, to the site root.
+WriteLiteral(" href=\"/\"");
 
 WriteLiteral(" class=\"text-uppercase font-weight-bold text-dark\"");
 

@@ -85,9 +85,8 @@ WriteLiteral(" class=\"page-next d-inline-block bg-white shadow p-2 pl-4 pr-4 ro
 
 WriteLiteral(">\r\n                                <li><a");
 
-// This link is relative. The browser resolves it against the URL of the current page, not the site
-// root.
-WriteLiteral(" href=\"index-2.html\"");
+// The Home link goes to the site root, the home page.
+WriteLiteral(" href=\"/\"");
 
 WriteLiteral(" class=\"text-uppercase font-weight-bold text-dark\"");
 

@@ -29,7 +29,7 @@ namespace ASP
                         <div class=""page-next-level"">
                             <h4 class=""title text-white""> CSR </h4>
                             <ul class=""page-next d-inline-block bg-white shadow p-2 pl-4 pr-4 rounded mb-0"">
-                                <li><a href=""index-2.html"" class=""text-uppercase font-weight-bold text-dark"">Home</a></li>
+                                <li><a href=""/"" class=""text-uppercase font-weight-bold text-dark"">Home</a></li>
                                 <li>
                                     <span class=""text-uppercase text-primary font-weight-bold"">CSR</span>
                                 </li>

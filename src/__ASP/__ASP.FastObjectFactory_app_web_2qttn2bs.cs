@@ -31,7 +31,7 @@ namespace __ASP {
         }
         
         private static object Create_ASP__Page_Views_Website_Index_cshtml() {
-            return new ASP._Page_Views_Website_Index_cshtml();
+            return new WebApplication_fly_ui.Views.Website.WebsiteIndexPage();
         }
         
         private static object Create_ASP__Page_Views_Website_AboutUs_cshtml() {
@@ -64,6 +64,14 @@ namespace __ASP {
         
         private static object Create_ASP__Page_Views_Website_Csr_cshtml() {
             return new ASP._Page_Views_Website_Csr_cshtml();
+        }
+        
+        private static object Create_ASP__Page_Views_Shared__Layout_cshtml() {
+            return new ASP._Page_Views_Shared__Layout_cshtml();
+        }
+        
+        private static object Create_ASP__Page_Views__ViewStart_cshtml() {
+            return new ASP._Page_Views__ViewStart_cshtml();
         }
     }
 }

@@ -33,6 +33,50 @@ namespace WebApplication_fly_ui.Controllers
         {
             return View();
         }
+        public ActionResult AboutUs()
+        {
+            return View();
+        }
+        public ActionResult Products()
+        {
+            return View();
+        }
+        public ActionResult Vedio()
+        {
+            return View();
+        }
+        public ActionResult Faq()
+        {
+            return View();
+        }
+        public ActionResult Csr()
+        {
+            return View();
+        }
+        public ActionResult Dealer()
+        {
+            return View();
+        }
+        public ActionResult Offers()
+        {
+            return View();
+        }
+        public ActionResult GreenInnovators()
+        {
+            return View();
+        }
+        public ActionResult Gallery()
+        {
+            return View();
+        }
+        public ActionResult Careers()
+        {
+            return View();
+        }
+        public ActionResult Contact()
+        {
+            return View();
+        }
         /// <summary>
         /// Replies by writing to the response instead of returning an ActionResult; the page script
         /// reads that body as the result.
