@@ -1,0 +1,3 @@
+$(function () {
+    $('.main-slider').flexslider({ animation: 'fade', controlNav: false, slideshowSpeed: 5000 });
+});

@@ -1,0 +1,3 @@
+$(function () {
+    $('.mfp-image').magnificPopup({ type: 'image', gallery: { enabled: true } });
+});
