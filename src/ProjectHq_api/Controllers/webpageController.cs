@@ -40,7 +40,7 @@ namespace ProjectHq_api.Controllers
                 {
                     string strsp = "spWebpage";
                     var pars = new DynamicParameters();
-                    pars.Add("@resultMessage", dbType: DbType.String, direction: ParameterDirection.Output);
+                    pars.Add("@resultMessage", dbType: DbType.String, direction: ParameterDirection.Output, size: 4000);
                     // This is the same procedure as the save, but called with only the output
                     // parameter.
                     CommonFunction.Data = conn.Query<dynamic>(strsp, pars, null, true, 300, CommandType.StoredProcedure).ToList();
@@ -62,7 +62,7 @@ namespace ProjectHq_api.Controllers
 
                         string strQuery = "spWebpage";
                         var pars = new DynamicParameters();
-                        pars.Add("@resultMessage", dbType: DbType.String, direction: ParameterDirection.Output);
+                        pars.Add("@resultMessage", dbType: DbType.String, direction: ParameterDirection.Output, size: 4000);
                         // InputOutput lets the procedure write back full_page_id, but the value is
                         // not read after the call.
                         pars.Add("@full_page_id", dbType: DbType.Int64, value: model.full_page_id, direction: ParameterDirection.InputOutput);

@@ -91,7 +91,7 @@ namespace WebApplication_fly_ui.Controllers
                 var pars = new DynamicParameters();
                 // The output parameter is declared but not read. The message shown comes from the
                 // single row the procedure selects.
-                pars.Add("@resultMessage", dbType: DbType.String, direction: ParameterDirection.Output);
+                pars.Add("@resultMessage", dbType: DbType.String, direction: ParameterDirection.Output, size: 4000);
                 pars.Add("@Name", model.Name, dbType: DbType.String, direction: ParameterDirection.Input);
                 pars.Add("@Email", model.Email, dbType: DbType.String, direction: ParameterDirection.Input);
                 pars.Add("@Phone", model.Phone, dbType: DbType.String, direction: ParameterDirection.Input);
