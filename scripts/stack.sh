@@ -8,6 +8,7 @@ FASTCGI_PORT=${FASTCGI_PORT:-9000}
 SQLSERVER_PORT=1433   # the port that src/Web.config's ConnStr names
 export SITE_URL="http://127.0.0.1:$SITE_PORT"
 export MARIADB_SOCKET="$state/mariadb.sock"
+export SITE_ROOT="$root/src"
 
 install_missing() {
     local missing=() package
@@ -68,6 +69,7 @@ events { worker_connections 256; }
 http {
     include /etc/nginx/mime.types;
     access_log off;
+    client_max_body_size 10m;
     client_body_temp_path $state/nginx-body;
     fastcgi_temp_path $state/nginx-fastcgi;
     proxy_temp_path $state/nginx-proxy;

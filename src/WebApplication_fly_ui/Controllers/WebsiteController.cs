@@ -1,4 +1,6 @@
+using System;
 using System.Configuration;
+using System.IO;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
@@ -14,7 +16,7 @@ using project_hq_api.code.commonClass;
 namespace WebApplication_fly_ui.Controllers
 {
     /// <summary>
-    /// Serves the public home page and takes contact-form posts. It needs no login.
+    /// Serves the public pages and takes the contact and offer forms' posts. It needs no login.
     /// </summary>
     public class WebsiteController : Controller
     {
@@ -107,6 +109,37 @@ namespace WebApplication_fly_ui.Controllers
             }
             // Runs after the connection is disposed, so the reply is built only from the values
             // set above.
+            Response.Write(CommonFunction.Fncresult());
+        }
+
+        /// <summary>
+        /// Saves the claim's bill under ~/Uploads and the claim through spOffer; replies like
+        /// FncAddContactUs.
+        /// </summary>
+        public void FncSendOffer(offerModel model)
+        {
+            using (SqlConnection conn = new SqlConnection(connectionString))
+            {
+                // A name of its own, so that no bill overwrites another's.
+                string billName = Guid.NewGuid().ToString("N") + Path.GetExtension(model.UploadBill.FileName);
+                string uploads = Server.MapPath("~/Uploads");
+                Directory.CreateDirectory(uploads);
+                model.UploadBill.SaveAs(Path.Combine(uploads, billName));
+
+                const string procName = "spOffer";
+                var pars = new DynamicParameters();
+                pars.Add("@resultMessage", dbType: DbType.String, direction: ParameterDirection.Output, size: 4000);
+                pars.Add("@FirmName", model.FirmName, dbType: DbType.String, direction: ParameterDirection.Input);
+                pars.Add("@Name", model.Name, dbType: DbType.String, direction: ParameterDirection.Input);
+                pars.Add("@Address", model.Address, dbType: DbType.String, direction: ParameterDirection.Input);
+                pars.Add("@Phone", model.Phone, dbType: DbType.String, direction: ParameterDirection.Input);
+                pars.Add("@Email", model.Email, dbType: DbType.String, direction: ParameterDirection.Input);
+                pars.Add("@ProductPurchase", model.ProductPurchase, dbType: DbType.String, direction: ParameterDirection.Input);
+                pars.Add("@UploadBill", billName, dbType: DbType.String, direction: ParameterDirection.Input);
+
+                CommonFunction.ResultMessage.Message = conn.Query<string>(procName, pars, null, true, 300, CommandType.StoredProcedure).SingleOrDefault();
+                CommonFunction.ResultMessage.Success = true;
+            }
             Response.Write(CommonFunction.Fncresult());
         }
     }
