@@ -1,3 +1,4 @@
+using System.Threading;
 using project_hq_api.code.commonClass;
 using Xunit;
 
@@ -14,6 +15,21 @@ namespace Tests
 
             Assert.Equal(@"{""Success"":true,""Message"":""Saved"",""Data"":[1,2]}", CommonFunction.Fncresult());
             Assert.Equal(@"{""Success"":false,""Message"":null,""Data"":null}", CommonFunction.Fncresult());
+        }
+
+        [Fact]
+        public void A_result_set_by_one_request_does_not_answer_another_running_at_once()
+        {
+            CommonFunction.ResultMessage.Success = true;
+            CommonFunction.Data = "the admin's rows";
+
+            string other = null;
+            var request = new Thread(() => other = CommonFunction.Fncresult());
+            request.Start();
+            request.Join();
+
+            Assert.Equal(@"{""Success"":false,""Message"":null,""Data"":null}", other);
+            Assert.Equal(@"{""Success"":true,""Message"":null,""Data"":""the admin's rows""}", CommonFunction.Fncresult());
         }
     }
 }
