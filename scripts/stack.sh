@@ -26,6 +26,8 @@ install_missing() {
 build() {
     dotnet build "$root/src/WebApplication_fly_ui.csproj" -nologo -v q
     dotnet build "$root/stubs/SqlServer/SqlServer.csproj" -c Release -nologo -v q
+    # The admin sign-in stand-in goes into the site's bin only here, not in the site's own build.
+    dotnet build "$root/stubs/AdminSignIn/AdminSignIn.csproj" -nologo -v q
 }
 
 # Waits up to 60 s for a command to succeed.
