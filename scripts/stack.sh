@@ -12,7 +12,7 @@ export SITE_ROOT="$root/src"
 
 install_missing() {
     local missing=() package
-    for package in mono-devel mono-fastcgi-server4 nginx-light libmono-microsoft-web-infrastructure1.0-cil \
+    for package in curl mono-devel mono-fastcgi-server4 nginx-light libmono-microsoft-web-infrastructure1.0-cil \
         libmono-webmatrix-data4.0-cil mariadb-server; do
         dpkg-query -W -f='${Status}' "$package" 2>/dev/null | grep -q "ok installed" || missing+=("$package")
     done
