@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -35,6 +36,15 @@ namespace Tests
             Assert.Equal(new[] { "Cool Air Traders", "Ravi", "12 Market Road", "5550101", email, "Tube Cutter" }, claim.Take(6));
             Assert.EndsWith(".jpg", claim[6]);
             Assert.Equal(bill, File.ReadAllBytes(Path.Combine(Environment.GetEnvironmentVariable("SITE_ROOT"), "Uploads", claim[6])));
+        }
+
+        [Fact]
+        public async Task The_claim_form_cannot_be_sent_before_a_product_is_chosen()
+        {
+            string page = await Site.NewClient().GetStringAsync("/offers");
+
+            // The select is required, so the browser refuses the form while its selected option has an empty value.
+            Assert.Matches(new Regex(@"<select name=""product"" id=""ProductPurchase"" required[^>]*>\s*<option value="""" selected>"), page);
         }
     }
 }

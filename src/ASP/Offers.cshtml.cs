@@ -334,9 +334,9 @@ WriteLiteral(" placeholder=\"Your email :\"");
 
 WriteLiteral(">\r\n                                            <option");
 
-// This default option has the non-empty value "select", so the required attribute alone is
-// satisfied even when no product has been picked.
-WriteLiteral(" value=\"select\"");
+// This default option has an empty value, so the required attribute refuses the form until a
+// product has been picked.
+WriteLiteral(" value=\"\"");
 
 WriteLiteral(" selected>--Select--</option>\r\n                                            <o" +
 "ption");
