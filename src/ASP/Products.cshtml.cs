@@ -1564,7 +1564,7 @@ WriteLiteral("\" /></li>\r\n" +
 "                                    <div id=\"sm_submenu\">\r\n" +
 "                                        <div class=\"sm_submenu-item\" data-index=\"0\"><img src=\"/assets/pro/12/1.jpg\" /></div>\r\n" +
 "                                        <div class=\"sm_submenu-item\" data-index=\"1\"><img src=\"/assets/pro/12/2.jpg\" /></div>\r\n" +
-"                                        <div class=\"sm_submenu-item\" data-index=\"1\"><img src=\"/assets/pro/12/Reversible-Ratchet-Wrench.png\" /></div>\r\n" +
+"                                        <div class=\"sm_submenu-item\" data-index=\"2\"><img src=\"/assets/pro/12/Reversible-Ratchet-Wrench.png\" /></div>\r\n" +
 "                                    </div>\r\n" +
 "                                </div>\r\n" +
 "\r\n" +
@@ -1938,7 +1938,7 @@ WriteLiteral("\" /></div>\r\n" +
 "                                    <div id=\"sm_submenu\">\r\n" +
 "                                        <div class=\"sm_submenu-item\" data-index=\"0\"><img src=\"/assets/pro/16/1.jpg\" /></div>\r\n" +
 "                                        <div class=\"sm_submenu-item\" data-index=\"1\"><img src=\"/assets/pro/16/2.jpg\" /></div>\r\n" +
-"                                        <div class=\"sm_submenu-item\" data-index=\"3\"><img src=\"/assets/pro/16/6.jpg\" /></div>\r\n" +
+"                                        <div class=\"sm_submenu-item\" data-index=\"2\"><img src=\"/assets/pro/16/6.jpg\" /></div>\r\n" +
 "                                    </div>\r\n" +
 "                                </div>\r\n" +
 "\r\n" +

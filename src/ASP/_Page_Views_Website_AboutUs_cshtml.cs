@@ -899,7 +899,7 @@ WriteLiteral(" height=\"256\"");
 
 WriteLiteral(" alt=\" Swaging Tool 3/4\"");
 
-WriteLiteral(" />\r\n                            <h1>2023</h1>\r\n                            <p>In" +
+WriteLiteral(" />\r\n                            <h1>2022</h1>\r\n                            <p>In" +
 " 2022, Vantaro introduced another much-needed product- Swaging Tool 3/4\"</p>\r\n" +
 "                        </li>\r\n                        <li");
 
@@ -975,7 +975,7 @@ WriteLiteral(" height=\"256\"");
 
 WriteLiteral(" alt=\"Vantaro Color R410A Charging Line\"");
 
-WriteLiteral(" />\r\n                            <h1>2023</h1>\r\n                            <p>" +
+WriteLiteral(" />\r\n                            <h1>2024</h1>\r\n                            <p>" +
 "Another year! Another new Product! Expanding our" +
 " Color Charging Line section, Vantaro introduced ‘Vantaro Color R410A Charging Lin" +
 "e’ with same quality as Premium Black.</p>\r\n" +
